@@ -387,6 +387,8 @@ namespace IXVEVO.Vision.HW.PCim
                 case DMA_CHANNEL:
                 case DRIVE:
                 case DRIVE_INTEGRITY:
+                case DUID:
+                case DOCK_DUID:
                 case ELEMENT:
                 case EMBEDDED_CONTROLLER_MAJOR_VERSION:
                 case ENDING_ADDRESS:
