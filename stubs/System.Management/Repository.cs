@@ -177,27 +177,30 @@ namespace System.Management
 
         private ManagementObject Instance(string namespacePath, ClassDefinition definition, Dictionary<string, JsonElement> values, IEnumerable<string> selected)
         {
-            string relativePath = definition.Keys.Count == 0
-                ? definition.Name + "=@"
-                : definition.Name + "." + string.Join(",", definition.Keys.Select(k => string.Format("{0}=\"{1}\"", k, Text(definition, values, definition.PropertyName(k)).Replace(@"\", @"\\").Replace("\"", "\\\""))));
-            return new ManagementObject(
-                PathOf(namespacePath, relativePath),
-                selected.Select(p => Property(definition, p, Value(definition.Properties[p], values.FirstOrDefault(v => v.Key.Equals(p, StringComparison.OrdinalIgnoreCase)).Value))).ToList());
+            string relativePath = definition.Name + "=@";
+            if (definition.Keys.Count > 0)
+            {
+                IEnumerable<string> keys = definition.Keys
+                    .Select(definition.PropertyName)
+                    .Select(k => string.Format("{0}=\"{1}\"", k, Text(definition, values, k).Replace(@"\", @"\\").Replace("\"", "\\\"")));
+                relativePath = definition.Name + "." + string.Join(",", keys);
+            }
+            return new ManagementObject(PathOf(namespacePath, relativePath), selected.Select(p => Property(definition, p, Value(definition, values, p))).ToList());
         }
 
         private static string Text(ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
         {
-            JsonElement element = values.FirstOrDefault(v => v.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value;
-            return Convert.ToString(Value(definition.Properties[name], element), CultureInfo.InvariantCulture);
+            return Convert.ToString(Value(definition, values, name), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
-        /// A value as the CLR type that WMI gives for its CIM type: ushort for UInt16, ushort[] for
-        /// UInt16[], string for DateTime and Reference, and so on.
+        /// A property's value in an instance, as the CLR type that WMI gives for its CIM type:
+        /// ushort for UInt16, ushort[] for UInt16[], string for DateTime and Reference, and so on.
         /// </summary>
-        private static object Value(string cimType, JsonElement element)
+        private static object Value(ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
         {
-            Type type = Enum.Parse<CimType>(cimType.Replace("[]", string.Empty), true) switch
+            JsonElement element = values.FirstOrDefault(v => v.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value;
+            Type type = Property(definition, name, null).Type switch
             {
                 CimType.Boolean => typeof(bool),
                 CimType.Char16 => typeof(char),
@@ -218,7 +221,7 @@ namespace System.Management
             {
                 return null;
             }
-            if (!cimType.EndsWith("[]"))
+            if (!definition.Properties[name].EndsWith("[]"))
             {
                 return Scalar(element, type);
             }
