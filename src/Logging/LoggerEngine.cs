@@ -40,6 +40,7 @@ namespace IXVEVO.Vision.Utils.Logging
             this.path = path;
             this.baseCode = code;
             this.category = LogCategory.Debug_Three;
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
         }
 
         public void Dbg1(int code, string message) => this.Write(LogCategory.Debug_One, code, message);
@@ -70,7 +71,6 @@ namespace IXVEVO.Vision.Utils.Logging
 
             lock (FileLock)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(this.path));
                 File.AppendAllText(this.path, line + Environment.NewLine);
             }
         }
