@@ -10,7 +10,7 @@ namespace IXVEVO.Vision.HW.PCim
     {
         public LogItem ResultItem { get; set; }
 
-        private ILogger LogOut = new LoggerEngine(RtnCCIMPvdr.LogName, Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + RtnCCIMPvdr.Name, RtnCCIMPvdr.Code);
+        private ILogger LogOut = new LoggerEngine(RtnCCIMPvdr.LogName, Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create) + RtnCCIMPvdr.Name, RtnCCIMPvdr.Code);
         public IList<ManagementObject> CurrentMangementObjectCollection { get; set; }
 
         public IList<IDictionary<string, string>> DictionaryFormattedMatchingCollection { get; set; }

@@ -133,15 +133,26 @@ namespace IXVEVO.Vision.HW.PCim.Tests
         }
 
         [Fact]
-        public void TheProviderLogFileReceivesItsLines()
+        public void TheProviderLogFileReceivesItsLinesBelowALocalApplicationDataFolderNotYetMade()
         {
             string table = "Win32_" + Guid.NewGuid().ToString("N");
-            this.provider.GetManagementObjectDataFromTable(table, CIMV2);
+            string dataHome = Path.Combine(Path.GetTempPath(), table, "share");
+            string before = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+            try
+            {
+                new CIMProvider().GetManagementObjectDataFromTable(table, CIMV2);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", before);
+            }
 
-            string log = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + RtnCCIMPvdr.Name;
+            string log = dataHome + RtnCCIMPvdr.Name;
             string[] lines = File.ReadAllLines(log).Where(l => l.Contains(table)).ToArray();
             Assert.Contains(lines, l => l.Contains("\tDebug_Three\t" + RtnCCIMPvdr.LogName + "\t7000000\t" + string.Format(RtnCCIMPvdr.INCTBLE, table)));
             Assert.Contains(lines, l => l.Contains("\tError\t" + RtnCCIMPvdr.LogName + "\t7000001\t"));
+            Directory.Delete(Path.Combine(Path.GetTempPath(), table), true);
         }
     }
 }
