@@ -152,7 +152,6 @@ namespace IXVEVO.Vision.HW.PCim.Tests
             string[] lines = File.ReadAllLines(log).Where(l => l.Contains(table)).ToArray();
             Assert.Contains(lines, l => l.Contains("\tDebug_Three\t" + RtnCCIMPvdr.LogName + "\t7000000\t" + string.Format(RtnCCIMPvdr.INCTBLE, table)));
             Assert.Contains(lines, l => l.Contains("\tError\t" + RtnCCIMPvdr.LogName + "\t7000001\t"));
-            Directory.Delete(Path.Combine(Path.GetTempPath(), table), true);
         }
     }
 }
