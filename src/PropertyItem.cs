@@ -267,7 +267,8 @@ namespace IXVEVO.Vision.HW.PCim
                         Type = "object";
                         if (inComing.Value != null)
                         {
-                            Value = (string)inComing.Value;
+                            // The embedded object is kept as its MOF text.
+                            Value = ((ManagementBaseObject)inComing.Value).GetText(TextFormat.Mof);
                         }
                         else
                         {

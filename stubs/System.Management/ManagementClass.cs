@@ -48,10 +48,6 @@ namespace System.Management
         {
             return this.repository.Instances(this.namespacePath, this.definition);
         }
-
-        public void Dispose()
-        {
-        }
     }
 
     public class QualifierData

@@ -3,20 +3,23 @@
 namespace System.Management
 {
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
+    using System.Text;
 
     /// <summary>
-    /// A row of a query or a class's instance: its path and the properties it holds.
+    /// An object's class name and the properties it holds; an embedded object, the value of a
+    /// property of CIM type Object, is one of these.
     /// </summary>
-    public class ManagementObject
+    public class ManagementBaseObject : IDisposable
     {
-        internal ManagementObject(ManagementPath path, IReadOnlyList<PropertyData> properties)
+        private readonly string className;
+
+        internal ManagementBaseObject(string className, IReadOnlyList<PropertyData> properties)
         {
-            this.Path = path;
+            this.className = className;
             this.Properties = properties;
         }
-
-        public ManagementPath Path { get; }
 
         public IReadOnlyList<PropertyData> Properties { get; }
 
@@ -29,13 +32,58 @@ namespace System.Management
             {
                 if (propertyName.Equals("__CLASS", StringComparison.OrdinalIgnoreCase))
                 {
-                    return this.Path.ClassName;
+                    return this.className;
                 }
                 PropertyData property = this.Properties.FirstOrDefault(p => p.Name.Equals(propertyName, StringComparison.OrdinalIgnoreCase))
                     ?? throw new ManagementException(string.Format("Not found: property '{0}'", propertyName));
                 return property.Value;
             }
         }
+
+        /// <summary>
+        /// The object as MOF text, "instance of" its class and a block with a "Name = value;" line
+        /// for each property that has a value: text quoted, arrays in braces.
+        /// </summary>
+        public string GetText(TextFormat format)
+        {
+            StringBuilder text = new StringBuilder().AppendFormat("instance of {0}\n{{\n", this.className);
+            foreach (PropertyData property in this.Properties.Where(p => p.Value != null))
+            {
+                string value = property.Value is Array array ? "{" + string.Join(", ", array.Cast<object>().Select(Mof)) + "}" : Mof(property.Value);
+                text.AppendFormat("\t{0} = {1};\n", property.Name, value);
+            }
+            return text.Append("};\n").ToString();
+        }
+
+        private static string Mof(object value) => value switch
+        {
+            string s => "\"" + s.Replace(@"\", @"\\").Replace("\"", "\\\"") + "\"",
+            bool b => b ? "TRUE" : "FALSE",
+            _ => Convert.ToString(value, CultureInfo.InvariantCulture)
+        };
+
+        public void Dispose()
+        {
+        }
+    }
+
+    public enum TextFormat
+    {
+        Mof
+    }
+
+    /// <summary>
+    /// A row of a query or a class's instance: its path and the properties it holds.
+    /// </summary>
+    public class ManagementObject : ManagementBaseObject
+    {
+        internal ManagementObject(ManagementPath path, IReadOnlyList<PropertyData> properties)
+            : base(path.ClassName, properties)
+        {
+            this.Path = path;
+        }
+
+        public ManagementPath Path { get; }
     }
 
     /// <summary>

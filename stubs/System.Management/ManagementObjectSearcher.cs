@@ -8,7 +8,7 @@ namespace System.Management
     /// <summary>
     /// A WQL query on a namespace, run against the repository by Get.
     /// </summary>
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string scope;
         private readonly string query;
@@ -33,7 +33,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : IEnumerable<ManagementObject>
+    public class ManagementObjectCollection : IEnumerable<ManagementObject>, IDisposable
     {
         private readonly IList<ManagementObject> objects;
 

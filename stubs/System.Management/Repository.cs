@@ -147,7 +147,7 @@ namespace System.Management
             List<ManagementObject> rows = new List<ManagementObject>();
             foreach (Dictionary<string, JsonElement> values in definition.Instances)
             {
-                if (where == null || string.Equals(Text(definition, values, where), match.Groups["value"].Value, StringComparison.OrdinalIgnoreCase))
+                if (where == null || string.Equals(this.Text(namespacePath, definition, values, where), match.Groups["value"].Value, StringComparison.OrdinalIgnoreCase))
                 {
                     rows.Add(this.Instance(namespacePath, definition, values, selected));
                 }
@@ -182,22 +182,23 @@ namespace System.Management
             {
                 IEnumerable<string> keys = definition.Keys
                     .Select(definition.PropertyName)
-                    .Select(k => string.Format("{0}=\"{1}\"", k, Text(definition, values, k).Replace(@"\", @"\\").Replace("\"", "\\\"")));
+                    .Select(k => string.Format("{0}=\"{1}\"", k, this.Text(namespacePath, definition, values, k).Replace(@"\", @"\\").Replace("\"", "\\\"")));
                 relativePath = definition.Name + "." + string.Join(",", keys);
             }
-            return new ManagementObject(PathOf(namespacePath, relativePath), selected.Select(p => Property(definition, p, Value(definition, values, p))).ToList());
+            return new ManagementObject(PathOf(namespacePath, relativePath), selected.Select(p => Property(definition, p, this.Value(namespacePath, definition, values, p))).ToList());
         }
 
-        private static string Text(ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
+        private string Text(string namespacePath, ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
         {
-            return Convert.ToString(Value(definition, values, name), CultureInfo.InvariantCulture);
+            return Convert.ToString(this.Value(namespacePath, definition, values, name), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
         /// A property's value in an instance, as the CLR type that WMI gives for its CIM type:
-        /// ushort for UInt16, ushort[] for UInt16[], string for DateTime and Reference, and so on.
+        /// ushort for UInt16, ushort[] for UInt16[], string for DateTime and Reference, an embedded
+        /// ManagementBaseObject for Object, and so on.
         /// </summary>
-        private static object Value(ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
+        private object Value(string namespacePath, ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
         {
             JsonElement element = values.FirstOrDefault(v => v.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value;
             Type type = Property(definition, name, null).Type switch
@@ -215,6 +216,7 @@ namespace System.Management
                 CimType.UInt32 => typeof(uint),
                 CimType.UInt64 => typeof(ulong),
                 CimType.None => null,
+                CimType.Object => typeof(ManagementBaseObject),
                 _ => typeof(string)
             };
             if (type == null || element.ValueKind == JsonValueKind.Undefined || element.ValueKind == JsonValueKind.Null)
@@ -223,20 +225,30 @@ namespace System.Management
             }
             if (!definition.Properties[name].EndsWith("[]"))
             {
-                return Scalar(element, type);
+                return this.Scalar(namespacePath, element, type);
             }
 
             Array array = Array.CreateInstance(type, element.GetArrayLength());
             int i = 0;
             foreach (JsonElement item in element.EnumerateArray())
             {
-                array.SetValue(Scalar(item, type), i++);
+                array.SetValue(this.Scalar(namespacePath, item, type), i++);
             }
             return array;
         }
 
-        private static object Scalar(JsonElement element, Type type)
+        /// <summary>
+        /// An embedded object is a JSON object whose "__CLASS" names one of the namespace's classes,
+        /// beside the values of that class's properties.
+        /// </summary>
+        private object Scalar(string namespacePath, JsonElement element, Type type)
         {
+            if (type == typeof(ManagementBaseObject))
+            {
+                Dictionary<string, JsonElement> values = element.Deserialize<Dictionary<string, JsonElement>>();
+                ClassDefinition definition = this.Class(namespacePath, values["__CLASS"].GetString());
+                return new ManagementBaseObject(definition.Name, definition.Properties.Keys.Select(p => Property(definition, p, this.Value(namespacePath, definition, values, p))).ToList());
+            }
             object text = element.ValueKind switch
             {
                 JsonValueKind.True or JsonValueKind.False => element.GetBoolean(),

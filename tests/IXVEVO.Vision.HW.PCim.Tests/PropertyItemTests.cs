@@ -16,7 +16,7 @@ namespace IXVEVO.Vision.HW.PCim.Tests
             {
                 "Id String string T1", "Flag Boolean bool True", "Flags Boolean bool[] True,False", "Letter Char16 char x",
                 "Letters Char16 char[] a,b", "When DateTime string 20260801000000.000000+000", "Nothing None empty NULL",
-                "Embedded Object object inner", "Ratio Real32 float 2", "Ratios Real32 float[] 1,2", "Big Real64 double 4",
+                "Embedded Object object instance of Win32_Both\n{\n\tLabel = \"inner\";\n};\n", "Ratio Real32 float 2", "Ratios Real32 float[] 1,2", "Big Real64 double 4",
                 "Bigs Real64 double[] 3,4", @"Drive Reference structID \\.\D0", "Short SInt16 short -2", "Shorts SInt16 short[] -1,1",
                 "Int SInt32 int -4", "Ints SInt32 int[] 5,6", "Long SInt64 long -8", "Longs SInt64 long[] 9", "Tiny SInt8 sbyte -1",
                 "Words String string[] w1,w2", "UShorts UInt16 ushort[] 1,2", "UInt UInt32 uint 4", "UInts UInt32 uint[] 5",
