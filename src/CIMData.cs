@@ -85,7 +85,7 @@ public class CIMData
     internal const string WIN32_APPLICATIONCOMMANDLINE = "Win32_ApplicationCommandLine";
     internal const string WIN32_APPLICATIONSERVICE = "Win32_ApplicationService";
     internal const string WIN32_ASSOCIATEDBATTERY = "Win32_AssociatedBattery";
-    internal const string WIN32_AUTOCHKSETTING = "Win32_AutochkSetting ";
+    internal const string WIN32_AUTOCHKSETTING = "Win32_AutochkSetting";
     internal const string WIN32_ASSOCIATEDPROCESSORMEMORY = "Win32_AssociatedProcessorMemory";
     internal const string WIN32_BASEBOARD = "Win32_BaseBoard";
     internal const string WIN32_BASESERVICE = "Win32_BaseService";

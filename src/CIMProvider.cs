@@ -45,9 +45,10 @@ namespace IXVEVO.Vision.HW.PCim
             // be opened yields a partial list instead of an exception.
             try
             {
-                ManagementClass managementClass = new ManagementClass(new ManagementScope(root), new ManagementPath(RtnCCIMPvdr.CLASS01), null);
+                using ManagementClass managementClass = new ManagementClass(new ManagementScope(root), new ManagementPath(RtnCCIMPvdr.CLASS01), null);
+                using ManagementObjectCollection instances = managementClass.GetInstances();
 
-                foreach (ManagementObject cimObject in managementClass.GetInstances())
+                foreach (ManagementObject cimObject in instances)
                 {
                     string ns = string.Format(RtnCCIMPvdr.PAREN_SLASH, root, cimObject[RtnCCIMPvdr.NAME]);
                     allNameSpaces.Add(ns);
@@ -62,9 +63,6 @@ namespace IXVEVO.Vision.HW.PCim
                         allNameSpaces.Add(NameSpaceList[i]);
                     }
                 }
-                // This Dispose runs only when the loop finishes; when an exception is caught, the
-                // class object is left to the finalizer.
-                managementClass.Dispose();
             }
             catch (ManagementException e)
             {
@@ -80,18 +78,19 @@ namespace IXVEVO.Vision.HW.PCim
 
             // Unlike the other queries, this method has no try block, so a ManagementException
             // from a namespace that cannot be opened reaches the caller.
-            ManagementObjectSearcher managementObjectCollectionSearcher = new ManagementObjectSearcher(dataNameSpace, 
+            using ManagementObjectSearcher managementObjectCollectionSearcher = new ManagementObjectSearcher(dataNameSpace, 
                                                                                                        this.WQLQuery(RtnCCIMPvdr.TBLETYPEMETADVC, 
                                                                                                                      RtnCCIMPvdr.METATYPE));
-            foreach (ManagementClass managementInstance in managementObjectCollectionSearcher.Get())
+            using ManagementObjectCollection managementObjectCollection = managementObjectCollectionSearcher.Get();
+            foreach (ManagementClass managementInstance in managementObjectCollection)
             {
                 foreach (QualifierData qualifier in managementInstance.Qualifiers)
                 {
-                    // The class name is added once for each qualifier that matches, so a class
-                    // carrying both qualifiers appears twice in the result.
+                    // The class name is added once, at the first qualifier that matches.
                     if (qualifier.Name.Equals(RtnCCIMPvdr.INSTANCE) || qualifier.Name.Equals(RtnCCIMPvdr.INDICATION))
                     {
                         TableList.Add(managementInstance[RtnCCIMPvdr.CLASS02].ToString());
+                        break;
                     }
                 }
             }
@@ -140,7 +139,7 @@ namespace IXVEVO.Vision.HW.PCim
                 // A timeout of TimeSpan.MaxValue lets the class fetch wait with no limit, and the
                 // final true asks for amended qualifiers.
                 ObjectGetOptions options = new ObjectGetOptions(null, TimeSpan.MaxValue, true);
-                ManagementClass managementClass = new ManagementClass(dataNameSpace, tableName, options);
+                using ManagementClass managementClass = new ManagementClass(dataNameSpace, tableName, options);
                 // This is set after the class object is built, on its own options. The property
                 // names listed below do not depend on it.
                 managementClass.Options.UseAmendedQualifiers = true;
@@ -173,20 +172,18 @@ namespace IXVEVO.Vision.HW.PCim
             {
                 try
                 {
-                    ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(dataNameSpace, 
+                    using ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(dataNameSpace, 
                                                                                                       this.WQLQuery(propertyValue,
                                                                                                                     propertyName,
                                                                                                                     inComingClass));
-                    ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
+                    using ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
                     foreach (ManagementObject managementObject in managementObjectCollection)
                     {
-                        // The returned objects stay usable after the collection is disposed below,
-                        // and the caller owns them.
+                        // The returned objects stay usable after the collection is disposed at the
+                        // end of this block, and the caller owns them.
                         ListOfValues.Add(managementObject);
                     }
                     LogOut.Dbg3(0, string.Format(RtnCCIMPvdr.TABLEROWS, ListOfValues.Count));
-                    managementObjectCollection.Dispose();
-                    managementObjectSearcher.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -226,17 +223,15 @@ namespace IXVEVO.Vision.HW.PCim
                     // The two-argument WQLQuery takes the property first and the table second, and
                     // WQLFormat01 receives them in that order. The three-argument form passes the
                     // table first to WQLFormat02.
-                    ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(dataNameSpace, 
+                    using ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(dataNameSpace, 
                                                                                                       this.WQLQuery(propertyName, 
                                                                                                                     inComingTable));
-                    ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
+                    using ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
                     foreach (ManagementObject managementObject in managementObjectCollection)
                     {
                         ListOfValues.Add(managementObject);
                     }
                     LogOut.Dbg3(0, string.Format(RtnCCIMPvdr.TABLEROWS, ListOfValues.Count));
-                    managementObjectCollection.Dispose();
-                    managementObjectSearcher.Dispose();
                 }
                 catch (Exception ex)
                 {

@@ -578,9 +578,9 @@ namespace IXVEVO.Vision.HW.PCim
                         {
                             // Array entries are flattened into one key per element by appending
                             // the index to the name, e.g. "Names[]" with three values gives
-                            // "Names[]0", "Names[]1" and "Names[]2". Dictionary.Add throws if such
-                            // a key already exists.
-                            dict.Add(i.Name + index, i.ValueArray[index]);
+                            // "Names[]0", "Names[]1" and "Names[]2". A key that already exists keeps
+                            // its first value.
+                            dict.TryAdd(i.Name + index, i.ValueArray[index]);
                         }
                     }
                     else

@@ -24,9 +24,9 @@ namespace IXVEVO.Vision.HW.PCim.Tests
         }
 
         [Fact]
-        public void GetTableListGivesTheClassesWithAnInstanceQualifierOncePerQualifier()
+        public void GetTableListGivesEachClassWithAnInstanceQualifierOnce()
         {
-            Assert.Equal(new[] { "Win32_Disk", "Win32_Both", "Win32_Both", "Win32_Typed" }, this.provider.GetTableList(CIMV2));
+            Assert.Equal(new[] { "Win32_Disk", "Win32_Both", "Win32_Typed" }, this.provider.GetTableList(CIMV2));
             Assert.Throws<ManagementException>(() => this.provider.GetTableList(@"root\Missing"));
         }
 
