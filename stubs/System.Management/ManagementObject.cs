@@ -57,7 +57,7 @@ namespace System.Management
 
         private static string Mof(object value) => value switch
         {
-            string s => "\"" + s.Replace(@"\", @"\\").Replace("\"", "\\\"") + "\"",
+            string s => Repository.Quoted(s),
             bool b => b ? "TRUE" : "FALSE",
             _ => Convert.ToString(value, CultureInfo.InvariantCulture)
         };

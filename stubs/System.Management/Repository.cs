@@ -182,10 +182,24 @@ namespace System.Management
             {
                 IEnumerable<string> keys = definition.Keys
                     .Select(definition.PropertyName)
-                    .Select(k => string.Format("{0}=\"{1}\"", k, this.Text(namespacePath, definition, values, k).Replace(@"\", @"\\").Replace("\"", "\\\"")));
+                    .Select(k => k + "=" + Quoted(this.Text(namespacePath, definition, values, k)));
                 relativePath = definition.Name + "." + string.Join(",", keys);
             }
-            return new ManagementObject(PathOf(namespacePath, relativePath), selected.Select(p => Property(definition, p, this.Value(namespacePath, definition, values, p))).ToList());
+            return new ManagementObject(PathOf(namespacePath, relativePath), this.Properties(namespacePath, definition, values, selected));
+        }
+
+        /// <summary>
+        /// Text in double quotes, with its backslashes and quotes escaped, as in a path's key value
+        /// or a MOF string.
+        /// </summary>
+        internal static string Quoted(string text)
+        {
+            return "\"" + text.Replace(@"\", @"\\").Replace("\"", "\\\"") + "\"";
+        }
+
+        private List<PropertyData> Properties(string namespacePath, ClassDefinition definition, Dictionary<string, JsonElement> values, IEnumerable<string> selected)
+        {
+            return selected.Select(p => Property(definition, p, this.Value(namespacePath, definition, values, p))).ToList();
         }
 
         private string Text(string namespacePath, ClassDefinition definition, Dictionary<string, JsonElement> values, string name)
@@ -247,7 +261,7 @@ namespace System.Management
             {
                 Dictionary<string, JsonElement> values = element.Deserialize<Dictionary<string, JsonElement>>();
                 ClassDefinition definition = this.Class(namespacePath, values["__CLASS"].GetString());
-                return new ManagementBaseObject(definition.Name, definition.Properties.Keys.Select(p => Property(definition, p, this.Value(namespacePath, definition, values, p))).ToList());
+                return new ManagementBaseObject(definition.Name, this.Properties(namespacePath, definition, values, definition.Properties.Keys));
             }
             object text = element.ValueKind switch
             {
