@@ -79,7 +79,7 @@ namespace IXVEVO.Vision.HW.PCim
             // Unlike the other queries, this method has no try block, so a ManagementException
             // from a namespace that cannot be opened reaches the caller.
             using ManagementObjectSearcher managementObjectCollectionSearcher = new ManagementObjectSearcher(dataNameSpace, 
-                                                                                                       this.WQLQuery(RtnCCIMPvdr.TBLETYPEMETADVC, 
+                                                                                                       this.WQLQuery(RtnCCIMPvdr.ALLPROPERTIES, 
                                                                                                                      RtnCCIMPvdr.METATYPE));
             using ManagementObjectCollection managementObjectCollection = managementObjectCollectionSearcher.Get();
             foreach (ManagementClass managementInstance in managementObjectCollection)
@@ -208,7 +208,7 @@ namespace IXVEVO.Vision.HW.PCim
 
         public IList<ManagementObject> GetManagementObjectDataFromTableByProperty(string propertyName, string inComingTable, string dataNameSpace)
         {
-            LogOut.Dbg3(0, RtnCCIMPvdr.DMGTOBJPREM);
+            LogOut.Dbg3(0, RtnCCIMPvdr.DMGTOBJPROP);
             LogOut.Dbg3(0, string.Format(RtnCCIMPvdr.DATANMSPCE, dataNameSpace));
             LogOut.Dbg3(0, string.Format(RtnCCIMPvdr.INCTBLE, inComingTable));
             LogOut.Dbg3(0, string.Format(RtnCCIMPvdr.PROPNAME, propertyName));
@@ -254,9 +254,9 @@ namespace IXVEVO.Vision.HW.PCim
         public IList<ManagementObject> GetManagementObjectDataFromTable(string inComingTable, string dataNameSpace)
         {
             LogOut.Dbg3(0, RtnCCIMPvdr.THEMGTTABLE);
-            // A whole table is fetched by passing the TBLETYPEMETADVC constant as the property
+            // A whole table is fetched by passing the ALLPROPERTIES constant as the property
             // name. GetTableList uses the same constant as the value in its query.
-            return (this.GetManagementObjectDataFromTableByProperty(RtnCCIMPvdr.TBLETYPEMETADVC, inComingTable, dataNameSpace));
+            return (this.GetManagementObjectDataFromTableByProperty(RtnCCIMPvdr.ALLPROPERTIES, inComingTable, dataNameSpace));
         }
 
         public IList<ItemProperties> GetItemPropertiesListFromTableByPropertyValue(string propertyValue, string propertyName, string inComingTable, string dataNameSpace)
@@ -273,9 +273,9 @@ namespace IXVEVO.Vision.HW.PCim
             {
                 itemProperties = new ItemProperties(managementObject);
                 ListOfItemProperties.Add(itemProperties);
-                // This logs the H5N6PG value of each row for debugging; it plays no part in the
+                // This logs the ROWNAME value of each row for debugging; it plays no part in the
                 // returned list.
-                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.H5N6PG), inComingTable));
+                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
             return ListOfItemProperties;
         }
@@ -298,7 +298,7 @@ namespace IXVEVO.Vision.HW.PCim
             {
                 itemProperties = new ItemProperties(managementObject);
                 ListOfItemProperties.Add(itemProperties);
-                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.H5N6PG), inComingTable));
+                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
             return ListOfItemProperties;
         }
@@ -307,7 +307,7 @@ namespace IXVEVO.Vision.HW.PCim
         {
             LogOut.Dbg3(0, RtnCCIMPvdr.THEIPLIST);
 
-            return (this.GetItemPropertiesListFromTableByProperty(RtnCCIMPvdr.TBLETYPEMETADVC, inComingTable, dataNameSpace));
+            return (this.GetItemPropertiesListFromTableByProperty(RtnCCIMPvdr.ALLPROPERTIES, inComingTable, dataNameSpace));
         }
 
         public IList<IDictionary<string, string>> GetDictionaryDataFromTableByProperty(string propertyName, string inComingTable, string dataNameSpace)
@@ -329,7 +329,7 @@ namespace IXVEVO.Vision.HW.PCim
                  itemProperties = new ItemProperties(managementObject);
                  RowsDictionary = itemProperties.ReturnDataAsDictionary();
                  ListOfDictionaries.Add(RowsDictionary);
-                 LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.H5N6PG), inComingTable));
+                 LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
             return ListOfDictionaries;
         }
@@ -338,7 +338,7 @@ namespace IXVEVO.Vision.HW.PCim
         {
             LogOut.Dbg3(0, RtnCCIMPvdr.THEDCTINFO);
 
-            return (this.GetDictionaryDataFromTableByProperty(RtnCCIMPvdr.TBLETYPEMETADVC, inComingTable, dataNameSpace));
+            return (this.GetDictionaryDataFromTableByProperty(RtnCCIMPvdr.ALLPROPERTIES, inComingTable, dataNameSpace));
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace IXVEVO.Vision.HW.PCim
                 RowsDictionary = itemProperties.ReturnDataAsDictionary();
                 ItemsList.Add(itemProperties);
                 DictionaryFormattedMatchingCollection.Add(RowsDictionary);
-                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.H5N6PG), inComingTable));
+                LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
         }
     }

@@ -24,7 +24,7 @@ public static class RtnCCIMPvdr
     /// <summary>
     /// Every property (the whole table), and WQL's table of class definitions.
     /// </summary>
-    public static string TBLETYPEMETADVC => "*";
+    public static string ALLPROPERTIES => "*";
     public static string METATYPE => "meta_class";
 
     /// <summary>
@@ -45,7 +45,7 @@ public static class RtnCCIMPvdr
     /// <summary>
     /// The property whose value is logged for each row.
     /// </summary>
-    public static string H5N6PG => "Name";
+    public static string ROWNAME => "Name";
 
     /// <summary>
     /// Log messages; the placeholders are filled by the caller's string.Format.
@@ -58,7 +58,7 @@ public static class RtnCCIMPvdr
     public static string GETPROPS => "Getting the properties of a table";
     public static string PROPERROR => "Properties not read: {0}";
     public static string DMGTOBJVALU => "Getting management objects by property value";
-    public static string DMGTOBJPREM => "Getting management objects by property";
+    public static string DMGTOBJPROP => "Getting management objects by property";
     public static string THEMGTTABLE => "Getting the management objects of a table";
     public static string DATANMSPCE => "Namespace: {0}";
     public static string INCTBLE => "Table: {0}";
