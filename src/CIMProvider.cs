@@ -45,12 +45,12 @@ namespace IXVEVO.Vision.HW.PCim
             // be opened yields a partial list instead of an exception.
             try
             {
-                using ManagementClass managementClass = new ManagementClass(new ManagementScope(root), new ManagementPath(RtnCCIMPvdr.CLASS01), null);
+                using ManagementClass managementClass = new ManagementClass(new ManagementScope(root), new ManagementPath(RtnCCIMPvdr.MANAGEMENT_NAMESPACE), null);
                 using ManagementObjectCollection instances = managementClass.GetInstances();
 
                 foreach (ManagementObject cimObject in instances)
                 {
-                    string ns = string.Format(RtnCCIMPvdr.PAREN_SLASH, root, cimObject[RtnCCIMPvdr.NAME]);
+                    string ns = string.Format(RtnCCIMPvdr.PARENT_SLASH, root, cimObject[RtnCCIMPvdr.NAME]);
                     allNameSpaces.Add(ns);
 
                     // Each namespace found here is searched in turn before the next sibling, so
@@ -89,7 +89,7 @@ namespace IXVEVO.Vision.HW.PCim
                     // The class name is added once, at the first qualifier that matches.
                     if (qualifier.Name.Equals(RtnCCIMPvdr.INSTANCE) || qualifier.Name.Equals(RtnCCIMPvdr.INDICATION))
                     {
-                        TableList.Add(managementInstance[RtnCCIMPvdr.CLASS02].ToString());
+                        TableList.Add(managementInstance[RtnCCIMPvdr.MANAGEMENT_CLASS].ToString());
                         break;
                     }
                 }

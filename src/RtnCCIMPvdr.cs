@@ -31,10 +31,10 @@ public static class RtnCCIMPvdr
     /// The system class of child namespaces, its name property, a child namespace's path, and the
     /// system property holding an object's class name.
     /// </summary>
-    public static string CLASS01 => "__namespace";
+    public static string MANAGEMENT_NAMESPACE => "__namespace";
     public static string NAME => "Name";
-    public static string PAREN_SLASH => @"{0}\{1}";
-    public static string CLASS02 => "__CLASS";
+    public static string PARENT_SLASH => @"{0}\{1}";
+    public static string MANAGEMENT_CLASS => "__CLASS";
 
     /// <summary>
     /// The qualifiers of classes that hold instances.
