@@ -165,7 +165,7 @@ namespace IXVEVO.Vision.HW.PCim
         {
             // The numeric code is passed through to the logger unchanged. The same offset is used
             // on every method-entry trace in this class.
-            LogOut.Dbg3((int)RtnCCIMPvdr.Code + 800000, "Entering SetFromPropertyData()");
+            LogOut.Dbg3(RtnCCIMPvdr.Code + 800000, "Entering SetFromPropertyData()");
 
             if (inComing != null)
             {
@@ -595,7 +595,7 @@ namespace IXVEVO.Vision.HW.PCim
             }
             // Logs the value that results, including "NULL" or blank, and also runs when the
             // source was null.
-            LogOut.Dbg2((int)RtnCCIMPvdr.Code + 800001, string.Format("Setting property:{0}, to value:{1}", Name, Value));
+            LogOut.Dbg2(RtnCCIMPvdr.Code + 800001, string.Format("Setting property:{0}, to value:{1}", Name, Value));
         }
 
         /// <summary>
@@ -605,7 +605,7 @@ namespace IXVEVO.Vision.HW.PCim
         {
             // Reverses the CIM-to-type mapping in SetFromPropertyData. Array and scalar type names
             // map to the same CIM type. A null, empty or unknown Type leaves CIMType unchanged.
-            LogOut.Dbg3((int)RtnCCIMPvdr.Code + 800000, "Entering SetCimTypeFromType()");
+            LogOut.Dbg3(RtnCCIMPvdr.Code + 800000, "Entering SetCimTypeFromType()");
 
             if ((Type != null) && (Type != string.Empty))
             {
@@ -687,7 +687,7 @@ namespace IXVEVO.Vision.HW.PCim
             // Parses the stored text back into the CLR type that Type names. A scalar type reads
             // only element 0. An array type converts every element in order. A null, empty or
             // unknown Type returns null.
-            LogOut.Dbg3((int)RtnCCIMPvdr.Code + 800000, "Entering ReturnAsType()");
+            LogOut.Dbg3(RtnCCIMPvdr.Code + 800000, "Entering ReturnAsType()");
 
             int i = 0;
             if ((Type != null) && (Type != string.Empty))
@@ -856,7 +856,7 @@ namespace IXVEVO.Vision.HW.PCim
             // Win32_DiskDrive.DeviceID="\\\\.\\PHYSICALDRIVE0" gives \\.\PHYSICALDRIVE0. With no
             // '=', IndexOf gives -1, so the whole string is kept. A quote inside the value becomes
             // a space, not nothing.
-            LogOut.Dbg3((int)RtnCCIMPvdr.Code + 800000, "Entering CollectDeviceNameFromPropertyData()");
+            LogOut.Dbg3(RtnCCIMPvdr.Code + 800000, "Entering CollectDeviceNameFromPropertyData()");
 
             return (inComingPD.Substring(inComingPD.IndexOf("=") + 1).Replace('\"', ' ').Trim().Replace(@"\\", @"\"));
         }
