@@ -21,7 +21,7 @@ namespace IXVEVO.Vision.HW.PCim
         /// <summary>Is the property an array?</summary>
         public bool IsArray { get; set; }
 
-        private ILogger LogOut = new LoggerEngine("IXVEVO.Vision.HW.PCim.PropertyItem", 0);
+        private ILogger LogOut = new LoggerEngine("IXVEVO.Vision.HW.PCim.PropertyItem", LogCategory.Error);
         /// <summary>actual internal value, which may or may not be an array</summary>
         private string[] internalValue = new string[] { string.Empty };
 
