@@ -316,10 +316,6 @@ namespace IXVEVO.Vision.HW.PCim
 
             IList<IDictionary<string, string>> ListOfDictionaries = new List<IDictionary<string, string>>();
 
-            // The first assignment is replaced on each pass, and every row adds its own dictionary
-            // to the list.
-            IDictionary<string, string> RowsDictionary = new Dictionary<string, string>();
-
             IList<System.Management.ManagementObject> collection = this.GetManagementObjectDataFromTableByProperty(propertyName, inComingTable, dataNameSpace);
 
             ItemProperties itemProperties;
@@ -327,8 +323,7 @@ namespace IXVEVO.Vision.HW.PCim
             foreach (System.Management.ManagementObject managementObject in collection)
             {
                  itemProperties = new ItemProperties(managementObject);
-                 RowsDictionary = itemProperties.ReturnDataAsDictionary();
-                 ListOfDictionaries.Add(RowsDictionary);
+                 ListOfDictionaries.Add(itemProperties.ReturnDataAsDictionary());
                  LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
             return ListOfDictionaries;
@@ -353,7 +348,6 @@ namespace IXVEVO.Vision.HW.PCim
             // the error, so the other two collections come out empty too.
             CurrentMangementObjectCollection = this.GetManagementObjectDataFromTable(inComingTable, dataNameSpace);
             DictionaryFormattedMatchingCollection = new List<IDictionary<string, string>>();
-            IDictionary<string, string> RowsDictionary = new Dictionary<string, string>();
 
             ItemsList = new List<ItemProperties>();
 
@@ -362,9 +356,8 @@ namespace IXVEVO.Vision.HW.PCim
             foreach (ManagementObject managementObject in CurrentMangementObjectCollection)
             {
                 itemProperties = new ItemProperties(managementObject);
-                RowsDictionary = itemProperties.ReturnDataAsDictionary();
                 ItemsList.Add(itemProperties);
-                DictionaryFormattedMatchingCollection.Add(RowsDictionary);
+                DictionaryFormattedMatchingCollection.Add(itemProperties.ReturnDataAsDictionary());
                 LogOut.Dbg1(0, string.Format(RtnCCIMPvdr.NAMEINFO, itemProperties.GetValueByName(RtnCCIMPvdr.ROWNAME), inComingTable));
             }
         }
