@@ -316,11 +316,11 @@ namespace IXVEVO.Vision.HW.PCim
 
             IList<IDictionary<string, string>> ListOfDictionaries = new List<IDictionary<string, string>>();
 
-            IList<System.Management.ManagementObject> collection = this.GetManagementObjectDataFromTableByProperty(propertyName, inComingTable, dataNameSpace);
+            IList<ManagementObject> collection = this.GetManagementObjectDataFromTableByProperty(propertyName, inComingTable, dataNameSpace);
 
             ItemProperties itemProperties;
 
-            foreach (System.Management.ManagementObject managementObject in collection)
+            foreach (ManagementObject managementObject in collection)
             {
                  itemProperties = new ItemProperties(managementObject);
                  ListOfDictionaries.Add(itemProperties.ReturnDataAsDictionary());

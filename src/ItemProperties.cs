@@ -13,7 +13,7 @@ namespace IXVEVO.Vision.HW.PCim
     public class ItemProperties
     {
         #region Fields
-        private IXVEVO.Vision.Utils.Logging.ILogger LogOut = new IXVEVO.Vision.Utils.Logging.LoggerEngine("IXVEVO.Vision.HW.PCim.ItemProperties", IXVEVO.Vision.Utils.Logging.LogCategory.Debug_Three);
+        private ILogger LogOut = new LoggerEngine("IXVEVO.Vision.HW.PCim.ItemProperties", LogCategory.Debug_Three);
         IList<PropertyItem> arrayList;
         #endregion
 
